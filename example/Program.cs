@@ -16,8 +16,8 @@ namespace TestStudioProject2.Example
 			manager.LaunchNewBrowser();
 			manager.ActiveBrowser.NavigateTo(args[0]);
 			Pages pages = new Pages(manager);
-			Show("log-in button", pages.DeveloperProductivity.YourAccountTmUsercontrolsPublicClientnetLoginnameandstatusAscx1BtnLoginSubmit);
-			Show("log-out button", pages.DeveloperProductivity.YourAccountTmUsercontrolsPublicClientnetLoginnameandstatusAscx1BtnLogoutSubmit);
+			Show("developer log-in button", pages.DeveloperProductivity.YourAccountTmUsercontrolsPublicClientnetLoginnameandstatusAscx1BtnLoginSubmit);
+			Show("developer log-out button", pages.DeveloperProductivity.YourAccountTmUsercontrolsPublicClientnetLoginnameandstatusAscx1BtnLogoutSubmit);
 			Show("user name", pages.ClientLogIn.PageContentUsercontrolsPublicClientnetSigninformAscx5LoginFormUserNameText);
 			Show("password", pages.ClientLogIn.PageContentUsercontrolsPublicClientnetSigninformAscx5LoginFormPasswordTbSanitizedPassword);
 			Show("client log-in button", pages.ClientLogIn.PageContentUsercontrolsPublicClientnetSigninformAscx5LoginFormLoginButtonSubmit);
