@@ -28,7 +28,7 @@ namespace ArtOfTest.WebAii.Core
 
 		public void NavigateTo(string url)
 		{
-			Document = new HtmlWeb().Load(url.StartsWith("http") ? url : Path.GetFullPath(url));
+			Document = new HtmlWeb().Load(url.Contains("://") ? url : Path.GetFullPath(url));
 		}
 	}
 
