@@ -34,7 +34,7 @@ namespace TestStudioProject2
 	
 	#region PageObjects
 	/// <summary>
-	/// Typed strongly containers for all your web page controls.
+	/// Strongly typed containers for all your web page controls.
 	/// </summary>
 	public class Pages
 	{
